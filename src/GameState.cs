@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+public class GameState
+{
+	private Workspace Workspace
+	{
+		get;
+		set;
+	} = new Workspace();
+
+	private Stack<Operation> Operations
+	{
+		get;
+		set;
+	} = new Stack<Operation>();
+
+	public GameState()
+	{
+	}
+
+	/// <summary>
+	/// Static, so every GameState shares one 6 by 13 grid, and assigning replaces it everywhere.
+	/// </summary>
+	public static Cell18[,] Grid
+	{
+		get;
+		set;
+	} = new Cell18[6, 13];
+}

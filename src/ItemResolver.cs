@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+
+public class ItemResolver
+{
+	public ItemResolver()
+	{
+	}
+
+	/// <summary>
+	/// Static, so all resolvers share one list, which starts empty.
+	/// </summary>
+	private static List<Record10> Records
+	{
+		get;
+		set;
+	} = new List<Record10>();
+}
