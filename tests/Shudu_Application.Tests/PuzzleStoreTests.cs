@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
+using System.Text;
 using Elvitra.Zenmeno.Algorithm;
 using Newtonsoft.Json;
 using Xunit;
@@ -30,10 +30,8 @@ namespace Shudu_Application.Tests
         private static List<PuzzleRecord> ReadBank()
         {
             String file = Directory.GetFiles(Path.Combine(ProgramFolder, OOOOO0O0O0000O00O0O0OOOO0O0.O0OOO0OO0OOOOO00O0O())).Single();
-            using (StreamReader reader = new StreamReader(new GZipStream(File.OpenRead(file), CompressionMode.Decompress)))
-            {
-                return JsonConvert.DeserializeObject<List<PuzzleRecord>>(reader.ReadToEnd());
-            }
+            Byte[] data = OOOO000OOO0OOOO000.O0OO00O0O00OO0O00000O0O0000000(File.ReadAllBytes(file));
+            return JsonConvert.DeserializeObject<List<PuzzleRecord>>(Encoding.UTF8.GetString(data));
         }
 
         [Fact]
