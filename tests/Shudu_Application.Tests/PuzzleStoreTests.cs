@@ -30,7 +30,7 @@ namespace Shudu_Application.Tests
         private static List<PuzzleRecord> ReadBank()
         {
             String file = Directory.GetFiles(Path.Combine(ProgramFolder, OOOOO0O0O0000O00O0O0OOOO0O0.O0OOO0OO0OOOOO00O0O())).Single();
-            Byte[] data = OOOO000OOO0OOOO000.O0OO00O0O00OO0O00000O0O0000000(File.ReadAllBytes(file));
+            Byte[] data = GZip.Decompress(File.ReadAllBytes(file));
             return JsonConvert.DeserializeObject<List<PuzzleRecord>>(Encoding.UTF8.GetString(data));
         }
 

@@ -52,7 +52,7 @@ namespace Elvitra.Zenmeno.Algorithm
 
                 // The raw bytes are transformed before being read as UTF-8 JSON; the file cannot
                 // be parsed directly.
-                Byte[] data = OOOO000OOO0OOOO000.O0OO00O0O00OO0O00000O0O0000000(File.ReadAllBytes(filePath));
+                Byte[] data = GZip.Decompress(File.ReadAllBytes(filePath));
 
                 foreach (PuzzleRecord record in JsonConvert.DeserializeObject<List<PuzzleRecord>>(Encoding.UTF8.GetString(data)))
                 {
