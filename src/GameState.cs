@@ -21,9 +21,9 @@ public class GameState
 	/// <summary>
 	/// Static, so every GameState shares one 6 by 13 grid, and assigning replaces it everywhere.
 	/// </summary>
-	public static Cell18[,] Grid
+	public static Cell[,] Grid
 	{
 		get;
 		set;
-	} = new Cell18[6, 13];
+	} = new Cell[6, 13];
 }

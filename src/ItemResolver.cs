@@ -9,9 +9,9 @@ public class ItemResolver
 	/// <summary>
 	/// Static, so all resolvers share one list, which starts empty.
 	/// </summary>
-	private static List<Record10> Records
+	private static List<Record> Records
 	{
 		get;
 		set;
-	} = new List<Record10>();
+	} = new List<Record>();
 }
