@@ -29,9 +29,7 @@ namespace Elvitra.Zenmeno.Algorithm
                 {
                     // Each cell is one character, so values above 9 cannot be encoded; a non-digit
                     // throws FormatException.
-                    Int32 value = Int32.Parse(subject.Substring(row * CellCount + column, 1));
-
-                    Cells[row, column] = value;
+                    Cells[row, column] = Int32.Parse(subject.Substring(row * CellCount + column, 1));
                 }
             }
 
